@@ -12,7 +12,7 @@ namespace ASP {
     
     
     /// <summary>
-    ///_global_asax 的摘要说明
+    ///global_asax 的摘要说明
     ///</summary>
     public class global_asax : QUASADEX.QUASADEXApp {
         
