@@ -21,7 +21,7 @@ namespace ASP {
         [DebuggerNonUserCode()]
         public global_asax() {
             // The flag is static, so it is shared by every instance in the AppDomain; only the
-            // first construction flips it, and nothing shown reads it afterwards.
+            // first construction flips it, and nothing reads it afterwards.
             if ((global_asax.__initialized == false)) {
                 global_asax.__initialized = true;
             }
